@@ -11,10 +11,10 @@ public class MouseHandler : MonoBehaviour
 	{
 		// Converts the degree value into radians (pi/180) for RotateAround; with rotSpeed 20, one
 		// unit of mouse movement is about 0.35 rad.
-		float num = Input.GetAxis("Mouse X") * rotSpeed * 0.017453292f;
-		float num2 = Input.GetAxis("Mouse Y") * rotSpeed * 0.017453292f;
-		transform.RotateAround(Vector3.up, -1.0f * num);
-		transform.RotateAround(Vector3.right, num2);
+		float rotX = Input.GetAxis("Mouse X") * rotSpeed * 0.017453292f;
+		float rotY = Input.GetAxis("Mouse Y") * rotSpeed * 0.017453292f;
+		transform.RotateAround(Vector3.up, -rotX);
+		transform.RotateAround(Vector3.right, rotY);
 	}
 
 	void Update()
