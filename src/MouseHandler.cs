@@ -11,8 +11,8 @@ public class MouseHandler : MonoBehaviour
 	{
 		// Converts the degree value into radians (pi/180) for RotateAround; with rotSpeed 20, one
 		// unit of mouse movement is about 0.35 rad.
-		float rotX = Input.GetAxis("Mouse X") * rotSpeed * 0.017453292f;
-		float rotY = Input.GetAxis("Mouse Y") * rotSpeed * 0.017453292f;
+		float rotX = Input.GetAxis("Mouse X") * rotSpeed * Mathf.Deg2Rad;
+		float rotY = Input.GetAxis("Mouse Y") * rotSpeed * Mathf.Deg2Rad;
 		transform.RotateAround(Vector3.up, -rotX);
 		transform.RotateAround(Vector3.right, rotY);
 	}

@@ -30,6 +30,7 @@ namespace UnityEngine
 
 	public static class Mathf
 	{
+		public const float Deg2Rad = MathF.PI / 180;
 		public static float Clamp(float value, float min, float max) => Math.Clamp(value, min, max);
 	}
 
